@@ -30,7 +30,7 @@ namespace zalnodex
                 File.Create(path).Close();
             }
             FileStream fs = new FileStream(path,FileMode.Truncate);
-            StreamWriter writer = new StreamWriter(fs,Encoding.Default);
+            StreamWriter writer = new StreamWriter(fs,Encoding.UTF8);
             string content = DESEncrypt.Encrypt(user) + '\n' + DESEncrypt.Encrypt(psw);
             writer.Write(content);
             writer.Close();

@@ -47,9 +47,9 @@ namespace zalnodex
         [Fact]
         public void LogInWritesUserAndConfig()
         {
-            login("alice", "secret", "recordLabel", "autoCheck", "autoCheck");
+            login("张三", "secret密码", "recordLabel", "autoCheck", "autoCheck");
             Assert.Equal(1, Program.EXITCODE);
-            Assert.Equal(new[] { "alice", "secret" }, XmlUtil.readFile());
+            Assert.Equal(new[] { "张三", "secret密码" }, XmlUtil.readFile());
             Assert.Equal(new[] { "True", "False" }, XmlUtil.readConfig());
         }
 
