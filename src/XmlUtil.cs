@@ -10,7 +10,7 @@ namespace zalnodex
     {
         public static string appName = "PrintWorks";
         private static string path;
-        private static string configPaht;
+        private static string configPath;
         public static void initPath()
         {
             string fileDir = System.Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\" + appName;
@@ -19,7 +19,7 @@ namespace zalnodex
                 Directory.CreateDirectory(fileDir);
             }
             path = fileDir + "\\user";
-            configPaht = fileDir + "\\config.xml";
+            configPath = fileDir + "\\config.xml";
             initConfigFile();
         }
 
@@ -66,11 +66,11 @@ namespace zalnodex
         }
         public static void initConfigFile()
         {
-            if (File.Exists(configPaht))
+            if (File.Exists(configPath))
             {
                 return;
             }
-            File.Create(configPaht).Close();
+            File.Create(configPath).Close();
             XmlDocument xmlDoc = new XmlDocument();
             XmlDeclaration xmldecl;
             xmldecl = xmlDoc.CreateXmlDeclaration("1.0", "gb2312", null);
@@ -83,28 +83,28 @@ namespace zalnodex
             auto.InnerText = "false";
             root.AppendChild(auto);
             xmlDoc.AppendChild(root);
-            xmlDoc.Save(configPaht);
+            xmlDoc.Save(configPath);
         }
 
         public static void reviseAutoLoginXml(bool auto)
         {
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
-            doc.Load(configPaht);
+            doc.Load(configPath);
             XmlElement root = doc.DocumentElement;
             XmlNode node = root.SelectSingleNode("auto_login");
             node.InnerText = auto.ToString();
-            doc.Save(configPaht);
+            doc.Save(configPath);
         }
         public static void reviseRecordXml(bool auto)
         {
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
-            doc.Load(configPaht);
+            doc.Load(configPath);
             XmlElement root = doc.DocumentElement;
             XmlNode node = root.SelectSingleNode("record");
             node.InnerText = auto.ToString();
-            doc.Save(configPaht);
+            doc.Save(configPath);
         }
 
         public static string[] readConfig()
@@ -112,7 +112,7 @@ namespace zalnodex
             string[] result = new string[2];
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
-            doc.Load(configPaht);
+            doc.Load(configPath);
             XmlNode node = doc.DocumentElement.SelectSingleNode("record");
             XmlNode node2 = doc.DocumentElement.SelectSingleNode("auto_login");
             result[0] = node.InnerText;
