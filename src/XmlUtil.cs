@@ -96,14 +96,14 @@ namespace zalnodex
             node.InnerText = auto.ToString();
             doc.Save(configPath);
         }
-        public static void reviseRecordXml(bool auto)
+        public static void reviseRecordXml(bool record)
         {
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
             doc.Load(configPath);
             XmlElement root = doc.DocumentElement;
             XmlNode node = root.SelectSingleNode("record");
-            node.InnerText = auto.ToString();
+            node.InnerText = record.ToString();
             doc.Save(configPath);
         }
 
