@@ -31,7 +31,7 @@ namespace zalnodex
             }
             FileStream fs = new FileStream(path,FileMode.Truncate);
             StreamWriter writer = new StreamWriter(fs,Encoding.UTF8);
-            string content = DESEncrypt.Encrypt(user) + '\n' + DESEncrypt.Encrypt(psw);
+            string content = XorEncrypt.Encrypt(user) + '\n' + XorEncrypt.Encrypt(psw);
             writer.Write(content);
             writer.Close();
             fs.Close();
@@ -50,8 +50,8 @@ namespace zalnodex
                 read = new StreamReader(path);
                 result[0] = read.ReadLine();
                 result[1] = read.ReadLine();
-                result[0] = DESEncrypt.Decrypt(result[0]);
-                result[1] = DESEncrypt.Decrypt(result[1]);
+                result[0] = XorEncrypt.Decrypt(result[0]);
+                result[1] = XorEncrypt.Decrypt(result[1]);
                 read.Close();
             }
             catch
@@ -122,7 +122,7 @@ namespace zalnodex
     }
 
     
-    class DESEncrypt
+    class XorEncrypt
     {
         static byte key=0x12;
         public static string Encrypt(string encryptString)
